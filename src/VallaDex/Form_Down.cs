@@ -55,13 +55,13 @@ public partial class Form_Down
 
 		try
 		{
-			if (FileDownload(DownUrl, Application.StartupPath + @".\Tc_setup.exe"))
+			if (FileDownload(DownUrl, Path.Combine(Application.StartupPath, "Tc_setup.exe")))
 			{
 				DownloaderLabel1.Text = "다운로드를 완료 했습니다. 프로그램 설치를 시작합니다. ";
 				Application.DoEvents();
 				Thread.Sleep(1000);
 
-                Process.Start(Application.StartupPath + @".\Tc_setup.exe");
+                Process.Start(Path.Combine(Application.StartupPath, "Tc_setup.exe"));
 
 				TopMost = false;
 				Application.DoEvents();
@@ -109,13 +109,13 @@ public partial class Form_Down
 
 		try
 		{
-			if (FileDownload(DownUrl, Application.StartupPath + @".\Together_setup.exe"))
+			if (FileDownload(DownUrl, Path.Combine(Application.StartupPath, "Together_setup.exe")))
 			{
 				DownloaderLabel1.Text = "다운로드를 완료 했습니다. 프로그램 설치를 시작합니다. ";
 				Application.DoEvents();
 				Thread.Sleep(1000);
 
-				Process.Start(Application.StartupPath + @".\Together_setup.exe");
+				Process.Start(Path.Combine(Application.StartupPath, "Together_setup.exe"));
 
 				TopMost = false;
 				Application.DoEvents();
@@ -163,13 +163,13 @@ public partial class Form_Down
 
 		try
 		{
-			if (FileDownload(DownUrl, Application.StartupPath + @".\Easyedu_setup.exe"))
+			if (FileDownload(DownUrl, Path.Combine(Application.StartupPath, "Easyedu_setup.exe")))
 			{
 				DownloaderLabel1.Text = "다운로드를 완료 했습니다. 프로그램 설치를 시작합니다. ";
 				Application.DoEvents();
 				Thread.Sleep(1000);
 
-				Process.Start(Application.StartupPath + @".\Easyedu_setup.exe");
+				Process.Start(Path.Combine(Application.StartupPath, "Easyedu_setup.exe"));
 
 				TopMost = false;
 				Application.DoEvents();
@@ -216,13 +216,13 @@ public partial class Form_Down
 
 		try
 		{
-			if (FileDownload(DownUrl, Application.StartupPath + @".\Together-Lanlenix2025-Tc_setup.exe"))
+			if (FileDownload(DownUrl, Path.Combine(Application.StartupPath, "Together-Lanlenix2025-Tc_setup.exe")))
 			{
 				DownloaderLabel1.Text = "다운로드를 완료 했습니다. 프로그램 설치를 시작합니다. ";
 				Application.DoEvents();
 				Thread.Sleep(1000);
 
-                Process.Start(Application.StartupPath + @".\Together-Lanlenix2025-Tc_setup.exe");
+                Process.Start(Path.Combine(Application.StartupPath, "Together-Lanlenix2025-Tc_setup.exe"));
 
 				TopMost = false;
 				Application.DoEvents();
