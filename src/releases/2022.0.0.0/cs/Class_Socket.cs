@@ -160,6 +160,7 @@ public class Class_Socket
     {
         try
         {
+            this.SocketA.EndConnect(ar);
             this.SocketA.BeginReceive(this.Receive, 0, this.Receive.Length, SocketFlags.None, new AsyncCallback(this.ReceiveEnd), null);
             xConnectEventHandler xConnectEvent = this.xConnectEvent;
             if (xConnectEvent != null)
