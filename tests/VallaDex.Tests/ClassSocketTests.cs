@@ -45,6 +45,33 @@ public class ClassSocketTests
 	}
 
 	[Fact]
+	public void ReceivesManyMessagesWithoutLosingAny()
+	{
+		var listener = new TcpListener(IPAddress.Loopback, 0);
+		listener.Start();
+		var socket = new Class_Socket { IP = "127.0.0.1", Port = ((IPEndPoint)listener.LocalEndpoint).Port };
+		var expected = new List<string>();
+		for (int i = 0; i < 100000; i++)
+			expected.Add(i.ToString());
+		var received = new List<string>();
+		var allReceived = new ManualResetEvent(false);
+		socket.xReceive += data => { received.Add(data); if (received.Count == expected.Count) allReceived.Set(); };
+		socket.Connect();
+		using (TcpClient peer = listener.AcceptTcpClient())
+		{
+			NetworkStream stream = peer.GetStream();
+			foreach (string message in expected)
+			{
+				byte[] bytes = Encoding.UTF8.GetBytes(message + "\u007F");
+				stream.Write(bytes, 0, bytes.Length);
+			}
+			allReceived.WaitOne(10000);
+			Assert.Equal(expected, received);
+		}
+		listener.Stop();
+	}
+
+	[Fact]
 	public void RefusedConnectionRaisesCloseAlone()
 	{
 		var listener = new TcpListener(IPAddress.Loopback, 0);

@@ -201,7 +201,8 @@ public class Class_Socket
                 int num2 = array.Length - 2;
                 for (int i = 0; i <= num2; i++)
                 {
-                    this.QueA.Enqueue(array[i]);
+                    lock (this.QueA)
+                        this.QueA.Enqueue(array[i]);
                 }
                 this.EveA.Set();
                 this.PacketSize = 0;
@@ -262,7 +263,8 @@ public class Class_Socket
                 this.EveA.Reset();
                 while (this.QueA.Count != 0)
                 {
-                    Data = this.QueA.Dequeue();
+                    lock (this.QueA)
+                        Data = this.QueA.Dequeue();
                     xReceiveEventHandler xReceiveEvent = this.xReceiveEvent;
                     if (xReceiveEvent != null)
                         xReceiveEvent(Data);
