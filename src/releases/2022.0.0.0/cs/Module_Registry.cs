@@ -33,12 +33,14 @@ internal sealed class Module_Registry
 		object result;
 		try
 		{
-			object value = RuntimeHelpers.GetObjectValue(Registry.CurrentUser.CreateSubKey(KeyString).GetValue(KeyName));
+			RegistryKey registryKey = Registry.CurrentUser.CreateSubKey(KeyString);
+			object value = RuntimeHelpers.GetObjectValue(registryKey.GetValue(KeyName));
 			if (value == null)
 			{
-				Registry.CurrentUser.CreateSubKey(KeyString).SetValue(KeyName, RuntimeHelpers.GetObjectValue(DefaultValue));
+				registryKey.SetValue(KeyName, RuntimeHelpers.GetObjectValue(DefaultValue));
 				value = RuntimeHelpers.GetObjectValue(DefaultValue);
 			}
+			registryKey.Close();
 			Registry.CurrentUser.Close();
 			result = value;
 		}
@@ -56,7 +58,8 @@ internal sealed class Module_Registry
 		bool result;
 		try
 		{
-			Registry.CurrentUser.CreateSubKey(KeyString).SetValue(KeyName, RuntimeHelpers.GetObjectValue(KeyValue));
+			using (RegistryKey registryKey = Registry.CurrentUser.CreateSubKey(KeyString))
+				registryKey.SetValue(KeyName, RuntimeHelpers.GetObjectValue(KeyValue));
 			Registry.CurrentUser.Close();
 			result = true;
 		}
@@ -74,7 +77,8 @@ internal sealed class Module_Registry
 		bool result;
 		try
 		{
-			Registry.CurrentUser.OpenSubKey(KeyString, true).DeleteValue(KeyName);
+			using (RegistryKey registryKey = Registry.CurrentUser.OpenSubKey(KeyString, true))
+				registryKey.DeleteValue(KeyName);
 			Registry.CurrentUser.Close();
 			result = true;
 		}
@@ -92,7 +96,7 @@ internal sealed class Module_Registry
 		bool result;
 		try
 		{
-			Registry.CurrentUser.DeleteSubKey(KeyString);
+			Registry.CurrentUser.DeleteSubKeyTree(KeyString);
 			Registry.CurrentUser.Close();
 			result = true;
 		}
@@ -107,8 +111,8 @@ internal sealed class Module_Registry
 
 	public static void hwpReg(string KeyString, string KeyName)
 	{
-		RegistryKey registryKey = Registry.CurrentUser.OpenSubKey("Software\\HNC\\HwpCtrl", true);
-		registryKey.CreateSubKey("Modules");
+		RegistryKey registryKey = Registry.CurrentUser.CreateSubKey("Software\\HNC\\HwpCtrl");
+		registryKey.CreateSubKey("Modules").Close();
 		registryKey.Close();
 		registryKey = Registry.CurrentUser.OpenSubKey("Software\\HNC\\HwpCtrl\\Modules", true);
 		registryKey.SetValue("FilePathCheckerModuleExample", Application.StartupPath + "\\ProgramFile\\hwpchecker.dll");
