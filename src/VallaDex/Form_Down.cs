@@ -601,9 +601,10 @@ public partial class Form_Down
 
 	private bool FileDownload(string URL, string FileName)
 	{
+		FileStream fs = null;
 		try
 		{
-			var fs = new FileStream(FileName, FileMode.Create);
+			fs = new FileStream(FileName, FileMode.Create);
 			DownloaderLabel2.Text = "서버 접속중..";
 			Application.DoEvents();
 			Thread.Sleep(500);
@@ -645,6 +646,7 @@ public partial class Form_Down
 		}
 		catch (Exception ex)
 		{
+			fs?.Close();
 			Interaction.MsgBox("다운로드 실패. 설치를 종료합니다.");
 			DownloaderLabel2.Text = "다운로드 실패";
 			Application.DoEvents();
