@@ -107,11 +107,11 @@ public class Class_Socket
 
     private byte[] Receive;
 
-    private Thread TheA;
+    private Thread ReceiveThread;
 
-    private ManualResetEvent EveA;
+    private ManualResetEvent ReceiveSignal;
 
-    private Queue<string> QueA;
+    private Queue<string> ReceiveQueue;
 
     public string IP;
 
@@ -120,11 +120,11 @@ public class Class_Socket
     public Class_Socket()
     {
         this.Receive = new byte[32768];
-        this.EveA = new ManualResetEvent(false);
-        this.QueA = new Queue<string>();
-        this.TheA = new Thread(new ThreadStart(this.ExecuteA));
-        this.TheA.IsBackground = true;
-        this.TheA.Start();
+        this.ReceiveSignal = new ManualResetEvent(false);
+        this.ReceiveQueue = new Queue<string>();
+        this.ReceiveThread = new Thread(new ThreadStart(this.RaiseReceive));
+        this.ReceiveThread.IsBackground = true;
+        this.ReceiveThread.Start();
     }
 
     public void Connect()
@@ -179,32 +179,30 @@ public class Class_Socket
 
     private void ReceiveEnd( IAsyncResult ar)
     {
-        int num = 0;
+        int received = 0;
         try
         {
-            num = this.SocketA.EndReceive(ar);
+            received = this.SocketA.EndReceive(ar);
         }
         catch (Exception ex)
         {
             ProjectData.SetProjectError(ex);
             ProjectData.ClearProjectError();
         }
-        if (num > 0)
+        if (received > 0)
         {
-            this.PacketSize += num;
+            this.PacketSize += received;
             Array.Resize<byte>(ref this.Packet, this.PacketSize);
-            Array.Copy(this.Receive, 0, this.Packet, this.PacketSize - num, num);
-            if (this.Receive[num - 1] == 127)
+            Array.Copy(this.Receive, 0, this.Packet, this.PacketSize - received, received);
+            if (this.Receive[received - 1] == 127)
             {
-                string @string = Encoding.UTF8.GetString(this.Packet);
-                string[] array = Strings.Split(@string, "\u007F", -1, CompareMethod.Binary);
-                int num2 = array.Length - 2;
-                for (int i = 0; i <= num2; i++)
+                string[] messages = Strings.Split(Encoding.UTF8.GetString(this.Packet), "\u007F", -1, CompareMethod.Binary);
+                for (int i = 0; i <= messages.Length - 2; i++)
                 {
-                    lock (this.QueA)
-                        this.QueA.Enqueue(array[i]);
+                    lock (this.ReceiveQueue)
+                        this.ReceiveQueue.Enqueue(messages[i]);
                 }
-                this.EveA.Set();
+                this.ReceiveSignal.Set();
                 this.PacketSize = 0;
             }
             try
@@ -212,9 +210,9 @@ public class Class_Socket
                 this.SocketA.BeginReceive(this.Receive, 0, this.Receive.Length, SocketFlags.None, new AsyncCallback(this.ReceiveEnd), null);
                 return;
             }
-            catch (Exception ex2)
+            catch (Exception ex)
             {
-                ProjectData.SetProjectError(ex2);
+                ProjectData.SetProjectError(ex);
                 ProjectData.ClearProjectError();
             }
         }
@@ -253,18 +251,18 @@ public class Class_Socket
         }
     }
 
-    private void ExecuteA()
+    private void RaiseReceive()
     {
         string Data = null;
         while (true)
         {
-            if (this.EveA.WaitOne())
+            if (this.ReceiveSignal.WaitOne())
             {
-                this.EveA.Reset();
-                while (this.QueA.Count != 0)
+                this.ReceiveSignal.Reset();
+                while (this.ReceiveQueue.Count != 0)
                 {
-                    lock (this.QueA)
-                        Data = this.QueA.Dequeue();
+                    lock (this.ReceiveQueue)
+                        Data = this.ReceiveQueue.Dequeue();
                     xReceiveEventHandler xReceiveEvent = this.xReceiveEvent;
                     if (xReceiveEvent != null)
                         xReceiveEvent(Data);
