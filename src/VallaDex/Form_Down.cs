@@ -36,7 +36,7 @@ public partial class Form_Down
 
 		if (Directory.Exists(Application.StartupPath + @"\") == false)
 		{
-			Directory.CreateDirectory((Application.StartupPath + @"\"));
+			Directory.CreateDirectory(Application.StartupPath + @"\");
 		}
 
 
@@ -89,7 +89,7 @@ public partial class Form_Down
 
 		if (Directory.Exists(Application.StartupPath + @"\") == false)
 		{
-			Directory.CreateDirectory((Application.StartupPath + @"\"));
+			Directory.CreateDirectory(Application.StartupPath + @"\");
 		}
 
 
@@ -143,7 +143,7 @@ public partial class Form_Down
 
 		if (Directory.Exists(Application.StartupPath + @"\") == false)
 		{
-			Directory.CreateDirectory((Application.StartupPath + @"\"));
+			Directory.CreateDirectory(Application.StartupPath + @"\");
 		}
 
 
@@ -197,7 +197,7 @@ public partial class Form_Down
 	{
         if (Directory.Exists(Application.StartupPath + @"\") == false)
         {
-            Directory.CreateDirectory((Application.StartupPath + @"\"));
+            Directory.CreateDirectory(Application.StartupPath + @"\");
         }
 
 
@@ -248,12 +248,12 @@ public partial class Form_Down
 
 		if (Directory.Exists(Application.StartupPath + @"\") == false)
 		{
-			Directory.CreateDirectory((Application.StartupPath + @"\"));
+			Directory.CreateDirectory(Application.StartupPath + @"\");
 		}
 
 		if (Directory.Exists(Application.StartupPath + @"\") == false)
 		{
-			Directory.CreateDirectory((Application.StartupPath + @"\"));
+			Directory.CreateDirectory(Application.StartupPath + @"\");
 		}
 
 		string szProcessName = "LanlenixTogether_exe.exe";
@@ -267,7 +267,7 @@ public partial class Form_Down
 			Process[] pros;
 			pros = Process.GetProcesses();
 
-			for (int i = 0, loopTo = pros.Length - 1; i <= loopTo; i++)
+			for (int i = 0; i < pros.Length; i++)
 			{
 				prs = pros[i];
 				if (Operators.CompareString(prs.ProcessName, szProcess, false) == 0)
@@ -292,7 +292,7 @@ public partial class Form_Down
 			Process[] pros;
 			pros = Process.GetProcesses();
 
-			for (int i = 0, loopTo = pros.Length - 1; i <= loopTo; i++)
+			for (int i = 0; i < pros.Length; i++)
 			{
 				prs = pros[i];
 				if (Operators.CompareString(prs.ProcessName, szProcess, false) == 0)
@@ -321,7 +321,7 @@ public partial class Form_Down
 			Process[] pros;
 			pros = Process.GetProcesses();
 
-			for (int i = 0, loopTo = pros.Length - 1; i <= loopTo; i++)
+			for (int i = 0; i < pros.Length; i++)
 			{
 				prs = pros[i];
 				if (Operators.CompareString(prs.ProcessName, szProcess, false) == 0)
@@ -350,7 +350,7 @@ public partial class Form_Down
 			Process[] pros;
 			pros = Process.GetProcesses();
 
-			for (int i = 0, loopTo = pros.Length - 1; i <= loopTo; i++)
+			for (int i = 0; i < pros.Length; i++)
 			{
 				prs = pros[i];
 				if (Operators.CompareString(prs.ProcessName, szProcess, false) == 0)
@@ -379,7 +379,7 @@ public partial class Form_Down
 			Process[] pros;
 			pros = Process.GetProcesses();
 
-			for (int i = 0, loopTo = pros.Length - 1; i <= loopTo; i++)
+			for (int i = 0; i < pros.Length; i++)
 			{
 				prs = pros[i];
 				if (Operators.CompareString(prs.ProcessName, szProcess, false) == 0)
@@ -409,7 +409,7 @@ public partial class Form_Down
 			pros = Process.GetProcesses();
 
 
-			for (int i = 0, loopTo = pros.Length - 1; i <= loopTo; i++)
+			for (int i = 0; i < pros.Length; i++)
 			{
 				prs = pros[i];
 				if (Operators.CompareString(prs.ProcessName, szProcess, false) == 0)
@@ -437,7 +437,7 @@ public partial class Form_Down
 			pros = Process.GetProcesses();
 
 
-			for (int i = 0, loopTo = pros.Length - 1; i <= loopTo; i++)
+			for (int i = 0; i < pros.Length; i++)
 			{
 				prs = pros[i];
 				if (Operators.CompareString(prs.ProcessName, szProcess, false) == 0)
@@ -465,7 +465,7 @@ public partial class Form_Down
             pros = Process.GetProcesses();
 
 
-            for (int i = 0, loopTo = pros.Length - 1; i <= loopTo; i++)
+            for (int i = 0; i < pros.Length; i++)
             {
                 prs = pros[i];
                 if (Operators.CompareString(prs.ProcessName, szProcess, false) == 0)
@@ -494,7 +494,7 @@ public partial class Form_Down
             Process[] pros;
             pros = Process.GetProcesses();
 
-            for (int i = 0, loopTo = pros.Length - 1; i <= loopTo; i++)
+            for (int i = 0; i < pros.Length; i++)
             {
                 prs = pros[i];
                 if (Operators.CompareString(prs.ProcessName, szProcess, false) == 0)
@@ -524,7 +524,7 @@ public partial class Form_Down
 			pros = Process.GetProcesses();
 
 
-			for (int i = 0, loopTo = pros.Length - 1; i <= loopTo; i++)
+			for (int i = 0; i < pros.Length; i++)
 			{
 				prs = pros[i];
 				if (Operators.CompareString(prs.ProcessName, szProcess, false) == 0)
@@ -552,7 +552,7 @@ public partial class Form_Down
 			pros = Process.GetProcesses();
 
 
-			for (int i = 0, loopTo = pros.Length - 1; i <= loopTo; i++)
+			for (int i = 0; i < pros.Length; i++)
 			{
 				prs = pros[i];
 				if (Operators.CompareString(prs.ProcessName, szProcess, false) == 0)
@@ -580,7 +580,7 @@ public partial class Form_Down
 			pros = Process.GetProcesses();
 
 
-			for (int i = 0, loopTo = pros.Length - 1; i <= loopTo; i++)
+			for (int i = 0; i < pros.Length; i++)
 			{
 				prs = pros[i];
 				if (Operators.CompareString(prs.ProcessName, szProcess, false) == 0)
