@@ -24,7 +24,7 @@ public class FormDownTests
 	{
 		foreach (string name in names)
 			File.Delete(Path.Combine(Application.StartupPath, name));
-		// The first commit's Directory.Exists(StartupPath + @"\") makes this folder under Mono.
+		// Form_Down's Directory.Exists(StartupPath + @"\") makes this folder under Mono.
 		if (Directory.Exists(Application.StartupPath + @"\"))
 			Directory.Delete(Application.StartupPath + @"\");
 	}
